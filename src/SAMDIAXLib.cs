@@ -578,4 +578,231 @@ namespace SAMDIAXLib {
         
         MAD = 2,
     }
+    
+    /// <summary>
+    /// Dispatch interface of the SamDiaX control. Its members stand in the order of SamDiaXClass,
+    /// with the same DispIds, so the class and this interface bind the same members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("0EC6E6A0-5159-4A2E-A0EC-E90EE00044A1")]
+    public interface _DSamDiaX {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        int CommStart();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        int CommStop();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        bool CommState();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        void EditECUParameter();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        int LoadECUParameter();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        int SaveECUParameter();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        int SendBlockString();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string RemoteSendUserCommand(ref int lpnCommandNumber, [MarshalAs(UnmanagedType.BStr)] string lpszCommandText);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        void LogWrite([MarshalAs(UnmanagedType.BStr)] string lpszMessage);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        string get_ECUParameterName(int lNumber);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        string get_ECUParameterFormat(int lNumber);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        string get_ECUParameterType(int lNumber);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        bool DetachDriver();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(42)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string UserFunction([MarshalAs(UnmanagedType.BStr)] string lpszCommand);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        string get_DeviceName(int lDevice);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        void set_DeviceName(int lDevice, [MarshalAs(UnmanagedType.BStr)] string p1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
+        int SendBusBlockString();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(48)]
+        int Download();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(49)]
+        void ReInitDevice();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(62)]
+        int CommStateEx();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(69)]
+        int EnableBusLoad(int bEnable);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(-552)]
+        void AboutBox();
+    }
+    
+    /// <summary>
+    /// Source interface that the ComSourceInterfaces string of SamDiaXClass names. No event is known.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("E0977791-4619-474E-A4BC-D65CBC05A87E")]
+    public interface _DSamDiaXEvents {
+    }
+    
+    public interface _DSamDiaXEvents_Event {
+    }
+    
+    /// <summary>
+    /// A configuration parameter as handed out by get_ItemAt. No member of it is called.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("A1EBA0A2-CCC7-448D-AB2A-D67CE3771C32")]
+    public interface SamConfigurationParameter {
+    }
+    
+    /// <summary>
+    /// Coclass interface: it carries the GUID of the interface its class implements, and CoClass
+    /// lets a caller write "new SamBlockSequencer()" to create a SamBlockSequencerClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1DD2EB13-E92B-41FF-91EE-80D553D96756")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamBlockSequencerClass))]
+    public interface SamBlockSequencer : ISamBlockSequencer {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B452E165-78B8-49CD-A41A-3DA61F3E7AE6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamConfigurationClass))]
+    public interface SamConfiguration : ISamConfiguration {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5D4B306E-5EE6-4CB8-8331-867F92D7A4AC")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamConfigurationCollectionClass))]
+    public interface SamConfigurationCollection : ISamConfigurationCollection {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("4B3656E6-1848-4D55-B5FD-CC08DED88BAC")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamConfigurationParameterCoClass))]
+    public interface SamConfigurationParameterCo : ISamConfigurationParameterCollection {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0EC6E6A0-5159-4A2E-A0EC-E90EE00044A1")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamDiaXClass))]
+    public interface SamDiaX : _DSamDiaX, _DSamDiaXEvents_Event {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("85C1BDCE-F2EC-4F64-ACD2-F08EE6DB6BBF")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamFileClass))]
+    public interface SamFile : ISamFile {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("2EF78B69-2104-44F5-A39F-C27A86088396")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamFileCollectionClass))]
+    public interface SamFileCollection : ISamFileCollection {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("43FF550D-34A4-4034-A002-BD91B9EBAA93")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamFileTransmissionClass))]
+    public interface SamFileTransmission : ISamFileTransmission {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("A20264DE-6532-4ECB-A806-BB3A752D0EDB")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamHardwareDetectionClass))]
+    public interface SamHardwareDetection : ISamHardwareDetection {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6E68522A-9945-4ADE-B6C2-0D64B6A45F36")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamParameterClass))]
+    public interface SamParameter : ISamParameter {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("530E40AE-B9AD-4155-B076-4850BE7FF68B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamParameterArrayElementClass))]
+    public interface SamParameterArrayElement : ISamParameterArrayElement {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("7918B996-F630-4362-B7E7-92DCDC6A135F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamParameterArrayElementCollectionClass))]
+    public interface SamParameterArrayElementCollection : ISamParameterArrayElementCollection {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("46686351-81CC-40A2-8D92-45FE6A7EBD5D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamParameterCollectionClass))]
+    public interface SamParameterCollection : ISamParameterCollection {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("DD4DE7B6-7540-47A9-829E-FFDFEDD52319")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamParameterSetClass))]
+    public interface SamParameterSet : ISamParameterSet {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C2CC3497-FB7B-4E38-8104-15D3E2763F81")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SamParameterSetCollectionClass))]
+    public interface SamParameterSetCollection : ISamParameterSetCollection {
+    }
 }
