@@ -22,6 +22,9 @@ typedef struct Obj {
     int state;           /* communication open, removed, transfer running or paused, detection */
     int count, saved, mode, busload;
     char *device[8];
+    int setting[7], (*rows)[7], listed, flashed;   /* flash rows first, then the listed ones */
+    unsigned char *data;                           /* a licence file's bytes */
+    long size;
 } Obj;
 
 static void say(Obj *o, const char *answer, const char *fmt, va_list args)
@@ -113,6 +116,8 @@ static unsigned Release(Obj *o)
     int i, refs = --o->refs;
     if (refs) return refs;
     for (i = 0; i < 8; i++) free(o->device[i]);
+    free(o->rows);
+    free(o->data);
     free(o);
     return 0;
 }
@@ -206,9 +211,131 @@ static void *SamDiaX[] = { HEAD, CommStart, CommStop, CommState, EditECUParamete
     ECUParameterType, DetachDriver, UserFunction, GetDeviceName, SetDeviceName, SendBusBlockString, Download,
     ReInitDevice, CommStateEx, EnableBusLoad, AboutBox };
 
+/* ISamBlockSequencer */
+#define SEVEN "(%d, %d, %d, %d, %d, %d, %d)"
+static short SetStartStopMode(Obj *o, int a, int b, int c, int d, int e, int f, int g)
+{
+    memcpy(o->setting, (int[7]){ a, b, c, d, e, f, g }, sizeof o->setting);
+    return yes(o, 1, "SetStartStopMode" SEVEN, a, b, c, d, e, f, g);
+}
+static short Add2FlashList(Obj *o, int a, int b, int c, int d, int e, int f, int g)
+{
+    o->rows = realloc(o->rows, (o->flashed + o->listed + 1) * sizeof *o->rows);
+    memcpy(o->rows[o->flashed + o->listed++], (int[7]){ a, b, c, d, e, f, g }, sizeof *o->rows);
+    return yes(o, 1, "Add2FlashList" SEVEN, a, b, c, d, e, f, g);
+}
+static short Download2Flash(Obj *o)
+{
+    int ok = o->listed > 0;
+    o->flashed += o->listed;
+    o->listed = 0;
+    return yes(o, ok, "Download2Flash()");
+}
+static short ClearFlash(Obj *o)
+{
+    memmove(o->rows, o->rows + o->flashed, o->listed * sizeof *o->rows);
+    o->flashed = 0;
+    return yes(o, 1, "ClearFlash()");
+}
+static void *SamBlockSequencer[] = { HEAD, SetStartStopMode, Add2FlashList, Download2Flash, ClearFlash };
+
+/* ISamConfiguration; state is set once the configuration is removed. */
+static short FirmwareDownload(Obj *o) { return yes(o, !o->state, "FirmwareDownload()"); }
+static short CoFirmwareDownload(Obj *o) { return yes(o, !o->state, "CoFirmwareDownload()"); }
+static short BootloaderDownload(Obj *o) { return yes(o, !o->state, "BootloaderDownload()"); }
+static short RemoveOnce(Obj *o)
+{
+    int ok = !o->state;
+    o->state = 1;
+    return yes(o, ok, "Remove()");
+}
+/* Carries the licence file's bytes into the unit and back; it checks no licence and grants nothing. */
+static short LicenseFileDownload(Obj *o, BSTR name)
+{
+    char *path = utf8(name);
+    FILE *f = *path ? fopen(path, "rb") : NULL;
+    long size = f && !fseek(f, 0, SEEK_END) ? ftell(f) : -1;
+    unsigned char *data = size >= 0 ? malloc(size + 1) : NULL;
+    int ok = data && !fseek(f, 0, SEEK_SET) && fread(data, 1, size, f) == (size_t)size;
+    short answer = yes(o, ok, "LicenseFileDownload(\"%s\")", path);
+    if (ok) { free(o->data); o->data = data; o->size = size; } else free(data);
+    if (f) fclose(f);
+    free(path);
+    return answer;
+}
+static short LicenseFileUpload(Obj *o, BSTR name)
+{
+    char *path = utf8(name);
+    FILE *f = o->data && *path ? fopen(path, "wb") : NULL;
+    int ok = f && fwrite(o->data, 1, o->size, f) == (size_t)o->size;
+    short answer;
+    if (f && fclose(f)) ok = 0;
+    answer = yes(o, ok, "LicenseFileUpload(\"%s\")", path);
+    free(path);
+    return answer;
+}
+static void *SamConfiguration[] = { HEAD, FirmwareDownload, CoFirmwareDownload, RemoveOnce, BootloaderDownload,
+    LicenseFileDownload, LicenseFileUpload };
+
+/* ISamConfigurationCollection: count configurations; Save keeps the count, Load brings it back. */
+static short AddConfiguration(Obj *o) { o->count++; return yes(o, 1, "Add()"); }
+static short MoveConfiguration(Obj *o, int to, int from)
+{
+    return yes(o, to >= 0 && to < o->count && from >= 0 && from < o->count, "Move(%d, %d)", to, from);
+}
+static short RemoveLast(Obj *o)
+{
+    int ok = o->count > 0;
+    o->count -= ok;
+    return yes(o, ok, "Remove()");
+}
+static short Load(Obj *o)
+{
+    int ok = o->saved >= 0;
+    if (ok) o->count = o->saved;
+    return yes(o, ok, "Load()");
+}
+static short Save(Obj *o) { o->saved = o->count; return yes(o, 1, "Save()"); }
+static short FirmwareDownloadAll(Obj *o) { return yes(o, o->count > 0, "FirmwareDownload()"); }
+static short CoFirmwareDownloadAll(Obj *o) { return yes(o, o->count > 0, "CoFirmwareDownload()"); }
+static short SelectFilename(Obj *o, int mode) { o->mode = mode; return yes(o, 1, "SelectFilename(%d)", mode); }
+static void Edit(Obj *o) { done(o, "Edit()"); }
+static void EditSupportDialog(Obj *o) { done(o, "EditSupportDialog()"); }
+static void EditLicenseDialog(Obj *o, BSTR name) { char *s = utf8(name); done(o, "EditLicenseDialog(\"%s\")", s); free(s); }
+static void DestroyDialog(Obj *o) { done(o, "DestroyDialog()"); }
+static void *SamConfigurationCollection[] = { HEAD, AddConfiguration, MoveConfiguration, RemoveLast, Load, Save,
+    FirmwareDownloadAll, CoFirmwareDownloadAll, SelectFilename, Edit, EditSupportDialog, EditLicenseDialog,
+    DestroyDialog };
+
+/* ISamHardwareDetection: state 1 while a detection runs, 2 once it has been stopped. */
+static void StartDetection(Obj *o) { o->state = 1; done(o, "Start()"); }
+static void StopDetection(Obj *o) { if (o->state == 1) o->state = 2; done(o, "Stop()"); }
+static short AppendToConfiguration(Obj *o) { return yes(o, o->state == 2, "AppendToConfiguration()"); }
+static void *SamHardwareDetection[] = { HEAD, StartDetection, StopDetection, AppendToConfiguration };
+
+static void *SamConfigurationParameter[] = { HEAD };
+static Obj *item(Obj *o, int ok, void **table, int i);
+static Obj *ConfigurationParameter(Obj *o, int i) { return item(o, i >= 0 && i < 4, SamConfigurationParameter, i); }
+static void *SamConfigurationParameterCo[] = { HEAD, ConfigurationParameter };
+
 static const Kind kinds[] = {
     { "3FBBE544-CD97-11D2-AAE5-0060084FBB3C", "0EC6E6A0-5159-4A2E-A0EC-E90EE00044A1", "_DSamDiaX", SamDiaX },
+    { "F249AC83-8900-4D52-AA26-A521EEFB6B73", "1DD2EB13-E92B-41FF-91EE-80D553D96756", "ISamBlockSequencer", SamBlockSequencer },
+    { "B4D433AC-1839-4722-95FA-104254BC09AC", "B452E165-78B8-49CD-A41A-3DA61F3E7AE6", "ISamConfiguration", SamConfiguration },
+    { "D78FF60B-EFFF-4CA1-B1BA-8AA01342F650", "5D4B306E-5EE6-4CB8-8331-867F92D7A4AC", "ISamConfigurationCollection", SamConfigurationCollection },
+    { "95A90147-ACF4-49B4-A8D9-DB2077580F37", "4B3656E6-1848-4D55-B5FD-CC08DED88BAC", "ISamConfigurationParameterCollection", SamConfigurationParameterCo },
+    { "4418E15A-079C-4E15-BF26-4028C89660F0", "A20264DE-6532-4ECB-A806-BB3A752D0EDB", "ISamHardwareDetection", SamHardwareDetection },
+    { NULL, "A1EBA0A2-CCC7-448D-AB2A-D67CE3771C32", "SamConfigurationParameter", SamConfigurationParameter },
 };
+
+/* get_ItemAt(i): a new object of the kind with this table, or NULL when ok is false. */
+static Obj *item(Obj *o, int ok, void **table, int i)
+{
+    const Kind *kind = kinds;
+    while (kind->table != table) kind++;
+    done(o, "get_ItemAt(%d) = %s", i, ok ? kind->name : "null");
+    return ok ? create(kind) : NULL;
+}
 
 int CoCreateInstance(const GUID *clsid, void *outer, unsigned context, const GUID *iid, void **out)
 {
