@@ -13,7 +13,7 @@
 typedef struct { uint32_t d1; uint16_t d2, d3; uint8_t d4[8]; } GUID;
 typedef uint16_t *BSTR;
 
-typedef struct Kind { const char *clsid, *iid, *name; void **table; } Kind;
+typedef struct Kind { const char *clsid, *iid, *name; void **table; int count; } Kind;
 
 typedef struct Obj {
     void **table;
@@ -147,15 +147,18 @@ static Obj *create(const Kind *kind)
     o->table = kind->table;
     o->kind = kind;
     o->refs = 1;
+    o->count = kind->count;
     o->saved = -1;
     return o;
 }
+
+static int in(int i, int count) { return i >= 0 && i < count; }
 
 /* _DSamDiaX: one simulated unit. */
 static const char *ecu_parameters[][3] = {
     { "EngineSpeed", "%5.0f", "float" }, { "CoolantTemperature", "%3d", "int" }, { "BatteryVoltage", "%4.1f", "float" },
 };
-static const char *ecu(int n, int column) { return n >= 0 && n < 3 ? ecu_parameters[n][column] : ""; }
+static const char *ecu(int n, int column) { return in(n, 3) ? ecu_parameters[n][column] : ""; }
 
 static int CommStart(Obj *o) { o->state = 1; return num(o, 0, "CommStart()"); }
 static int CommStop(Obj *o) { o->state = 0; return num(o, 0, "CommStop()"); }
@@ -185,13 +188,13 @@ static BSTR UserFunction(Obj *o, BSTR command)
 }
 static BSTR GetDeviceName(Obj *o, int i)
 {
-    return text(o, i >= 0 && i < 8 && o->device[i] ? o->device[i] : "", "get_DeviceName(%d)", i);
+    return text(o, in(i, 8) && o->device[i] ? o->device[i] : "", "get_DeviceName(%d)", i);
 }
 static void SetDeviceName(Obj *o, int i, BSTR name)
 {
     char *s = utf8(name);
     done(o, "set_DeviceName(%d, \"%s\")", i, s);
-    if (i < 0 || i >= 8) { free(s); return; }
+    if (!in(i, 8)) { free(s); return; }
     free(o->device[i]);
     o->device[i] = s;
 }
@@ -281,7 +284,7 @@ static void *SamConfiguration[] = { HEAD, FirmwareDownload, CoFirmwareDownload, 
 static short AddConfiguration(Obj *o) { o->count++; return yes(o, 1, "Add()"); }
 static short MoveConfiguration(Obj *o, int to, int from)
 {
-    return yes(o, to >= 0 && to < o->count && from >= 0 && from < o->count, "Move(%d, %d)", to, from);
+    return yes(o, in(to, o->count) && in(from, o->count), "Move(%d, %d)", to, from);
 }
 static short RemoveLast(Obj *o)
 {
@@ -315,8 +318,87 @@ static void *SamHardwareDetection[] = { HEAD, StartDetection, StopDetection, App
 
 static void *SamConfigurationParameter[] = { HEAD };
 static Obj *item(Obj *o, int ok, void **table, int i);
-static Obj *ConfigurationParameter(Obj *o, int i) { return item(o, i >= 0 && i < 4, SamConfigurationParameter, i); }
+static Obj *ConfigurationParameter(Obj *o, int i) { return item(o, in(i, 4), SamConfigurationParameter, i); }
 static void *SamConfigurationParameterCo[] = { HEAD, ConfigurationParameter };
+
+/* ISamFile and ISamFileCollection: the collection counts its imported files. */
+static short CopyFile(Obj *o) { return yes(o, !o->state, "Copy()"); }
+static void *SamFile[] = { HEAD, CopyFile, RemoveOnce };
+static Obj *FileItem(Obj *o, int i) { return item(o, in(i, o->count), SamFile, i); }
+static short CopyFiles(Obj *o) { return yes(o, o->count > 0, "Copy()"); }
+static short Import(Obj *o, BSTR name, int type, BSTR block_template)
+{
+    char *s = utf8(name), *b = utf8(block_template);
+    int ok = *s != 0;
+    short answer = yes(o, ok, "Import(\"%s\", %d, \"%s\")", s, type, b);
+    o->count += ok;
+    free(s);
+    free(b);
+    return answer;
+}
+static void *SamFileCollection[] = { HEAD, FileItem, CopyFiles, Import, RemoveLast };
+
+/* ISamFileTransmission: state 1 while a transfer runs, 2 while it is paused. The blocks follow
+   from their index: size, memory address, memory size, checksum address and size, then their sum. */
+static uint32_t block(int i, int what)
+{
+    uint32_t address = 0x80000000u + 0x10000u * i;
+    uint32_t v[5] = { 256u * (i + 1), address, 0x10000, address + 0x10000 - 4, 4 };
+    return what < 5 ? v[what] : v[0] + v[1] + v[2] + v[3] + v[4];
+}
+static short StartTransfer(Obj *o, int i)
+{
+    int ok = i >= 0 && o->state != 1;
+    if (ok) o->state = 1;
+    return yes(o, ok, "Start(%d)", i);
+}
+static short StopTransfer(Obj *o) { int ok = o->state != 0; o->state = 0; return yes(o, ok, "Stop()"); }
+static short Pause(Obj *o) { int ok = o->state == 1; if (ok) o->state = 2; return yes(o, ok, "Pause()"); }
+static short Resume(Obj *o) { int ok = o->state == 2; if (ok) o->state = 1; return yes(o, ok, "Resume()"); }
+static int BlockSize(Obj *o, int i) { return num(o, block(i, 0), "get_BlockSize(%d)", i); }
+static int BlockMemoryAddress(Obj *o, int i) { return num(o, block(i, 1), "get_BlockMemoryAddress(%d)", i); }
+static int BlockMemorySize(Obj *o, int i) { return num(o, block(i, 2), "get_BlockMemorySize(%d)", i); }
+static int ChecksumMemoryAddress(Obj *o, int i) { return num(o, block(i, 3), "get_ChecksumMemoryAddress(%d)", i); }
+static int ChecksumMemorySize(Obj *o, int i) { return num(o, block(i, 4), "get_ChecksumMemorySize(%d)", i); }
+static int ChecksumValue(Obj *o, int i) { return num(o, block(i, 5), "get_ChecksumValue(%d)", i); }
+static int ChecksumType(Obj *o, int i) { return num(o, 1, "get_ChecksumType(%d)", i); }
+static void *SamFileTransmission[] = { HEAD, StartTransfer, StopTransfer, Pause, Resume, BlockSize,
+    BlockMemoryAddress, BlockMemorySize, ChecksumMemoryAddress, ChecksumMemorySize, ChecksumValue, ChecksumType };
+
+/* ISamParameter, ISamParameterSet, their collections: Load answers false before any Save. */
+static short Upload(Obj *o) { return yes(o, 1, "Upload()"); }
+static short DownloadParameters(Obj *o) { return yes(o, 1, "Download()"); }
+static short Reset(Obj *o) { return yes(o, 1, "Reset()"); }
+static void *SamParameter[] = { HEAD, Reset };
+static Obj *ParameterItem(Obj *o, int i) { return item(o, in(i, 4), SamParameter, i); }
+static void *SamParameterCollection[] = { HEAD, ParameterItem, SelectFilename, Load, Save, Upload,
+    DownloadParameters, Reset, Edit, DestroyDialog };
+static void *SamParameterSet[] = { HEAD, SelectFilename, Load, Save, Upload, DownloadParameters, Reset };
+static Obj *ParameterSetItem(Obj *o, int i) { return item(o, in(i, 2), SamParameterSet, i); }
+static void *SamParameterSetCollection[] = { HEAD, ParameterSetItem };
+
+/* ISamParameterArrayElement and its collection, which counts its elements. */
+static void *SamParameterArrayElement[] = { HEAD, RemoveOnce };
+static short AddElements(Obj *o, int from, int number)
+{
+    int ok = in(from, o->count) && number >= 1;
+    short answer = yes(o, ok, "Add(%d, %d)", from, number);
+    if (ok) o->count += number;
+    return answer;
+}
+static short InsertElements(Obj *o, int before, int from, int number)
+{
+    int ok = in(before, o->count + 1) && in(from, o->count) && number >= 1;
+    short answer = yes(o, ok, "Insert(%d, %d, %d)", before, from, number);
+    if (ok) o->count += number;
+    return answer;
+}
+static short MoveElements(Obj *o, int to, int from, int number)
+{
+    int ok = in(from, o->count) && number >= 1 && in(from + number - 1, o->count) && in(to, o->count);
+    return yes(o, ok, "Move(%d, %d, %d)", to, from, number);
+}
+static void *SamParameterArrayElementCollection[] = { HEAD, AddElements, InsertElements, MoveElements, RemoveLast };
 
 static const Kind kinds[] = {
     { "3FBBE544-CD97-11D2-AAE5-0060084FBB3C", "0EC6E6A0-5159-4A2E-A0EC-E90EE00044A1", "_DSamDiaX", SamDiaX },
@@ -325,6 +407,15 @@ static const Kind kinds[] = {
     { "D78FF60B-EFFF-4CA1-B1BA-8AA01342F650", "5D4B306E-5EE6-4CB8-8331-867F92D7A4AC", "ISamConfigurationCollection", SamConfigurationCollection },
     { "95A90147-ACF4-49B4-A8D9-DB2077580F37", "4B3656E6-1848-4D55-B5FD-CC08DED88BAC", "ISamConfigurationParameterCollection", SamConfigurationParameterCo },
     { "4418E15A-079C-4E15-BF26-4028C89660F0", "A20264DE-6532-4ECB-A806-BB3A752D0EDB", "ISamHardwareDetection", SamHardwareDetection },
+    { "8904ABCC-A64E-44F0-96A8-E2937B099DF7", "85C1BDCE-F2EC-4F64-ACD2-F08EE6DB6BBF", "ISamFile", SamFile },
+    { "8AC1BE5D-1496-4F46-AB2B-172741CB0F2F", "2EF78B69-2104-44F5-A39F-C27A86088396", "ISamFileCollection", SamFileCollection },
+    { "E58FC879-9C2D-47FC-9667-642416702458", "43FF550D-34A4-4034-A002-BD91B9EBAA93", "ISamFileTransmission", SamFileTransmission },
+    { "4A9E7D8D-B9FF-4D44-9C0A-E16CD047C3C8", "6E68522A-9945-4ADE-B6C2-0D64B6A45F36", "ISamParameter", SamParameter },
+    { "82BE0AF1-BD7D-48B4-9345-65F21F1EA1C2", "46686351-81CC-40A2-8D92-45FE6A7EBD5D", "ISamParameterCollection", SamParameterCollection },
+    { "7DBE0C83-E4F5-4793-8191-5A7654CC757E", "DD4DE7B6-7540-47A9-829E-FFDFEDD52319", "ISamParameterSet", SamParameterSet },
+    { "26DD4DF4-48BA-46F3-BE0F-1DBEA1937165", "C2CC3497-FB7B-4E38-8104-15D3E2763F81", "ISamParameterSetCollection", SamParameterSetCollection },
+    { "83E445B2-71B9-4552-A3F2-8D5AA928C1FE", "530E40AE-B9AD-4155-B076-4850BE7FF68B", "ISamParameterArrayElement", SamParameterArrayElement },
+    { "547A28E7-D56F-4157-94B9-28213981FEA7", "7918B996-F630-4362-B7E7-92DCDC6A135F", "ISamParameterArrayElementCollection", SamParameterArrayElementCollection, 1 },
     { NULL, "A1EBA0A2-CCC7-448D-AB2A-D67CE3771C32", "SamConfigurationParameter", SamConfigurationParameter },
 };
 
