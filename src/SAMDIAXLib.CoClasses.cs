@@ -4,12 +4,12 @@ namespace SAMDIAXLib {
 
     /// <summary>
     /// Imported coclass wrapper; the GUID is the class ID the runtime uses to create the COM
-    /// object, so it must match the registered component exactly. TypeLibType 2 is
-    /// TypeLibTypeFlags.FCanCreate, so callers may instantiate this class directly with new.
+    /// object, so it must match the registered component exactly. TypeLibTypeFlags.FCanCreate
+    /// lets callers instantiate this class directly with new.
     /// </summary>
     [Guid("D78FF60B-EFFF-4CA1-B1BA-8AA01342F650")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class SamConfigurationCollectionClass : ISamConfigurationCollection, SamConfigurationCollection {
         
@@ -76,12 +76,12 @@ namespace SAMDIAXLib {
     }
 
     /// <summary>
-    /// TypeLibType 2 marks this as creatable. The class exposes only indexed item access through
-    /// get_ItemAt.
+    /// TypeLibTypeFlags.FCanCreate marks this as creatable. The class exposes only indexed item
+    /// access through get_ItemAt.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("95A90147-ACF4-49B4-A8D9-DB2077580F37")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class SamConfigurationParameterCoClass : ISamConfigurationParameterCollection, SamConfigurationParameterCo {
         
@@ -244,7 +244,7 @@ namespace SAMDIAXLib {
     /// <summary>
     /// Creatable wrapper for a single file entry. Copy and Remove report success as a bool.
     /// </summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("8904ABCC-A64E-44F0-96A8-E2937B099DF7")]
     [ComImport()]
@@ -259,7 +259,7 @@ namespace SAMDIAXLib {
         public virtual extern bool Remove();
     }
 
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("8AC1BE5D-1496-4F46-AB2B-172741CB0F2F")]
     [ComImport()]
@@ -296,7 +296,7 @@ namespace SAMDIAXLib {
     /// Creatable wrapper for a file transfer. Start takes an index, and the per-block getters below
     /// are all queried by the same index.
     /// </summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("E58FC879-9C2D-47FC-9667-642416702458")]
     [ComImport()]
@@ -373,7 +373,7 @@ namespace SAMDIAXLib {
 
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("4418E15A-079C-4E15-BF26-4028C89660F0")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class SamHardwareDetectionClass : ISamHardwareDetection, SamHardwareDetection {
         
@@ -400,7 +400,7 @@ namespace SAMDIAXLib {
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("83E445B2-71B9-4552-A3F2-8D5AA928C1FE")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SamParameterArrayElementClass : ISamParameterArrayElement, SamParameterArrayElement {
         
         [DispId(6)]
@@ -409,7 +409,7 @@ namespace SAMDIAXLib {
     }
 
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("547A28E7-D56F-4157-94B9-28213981FEA7")]
     [ComImport()]
     public class SamParameterArrayElementCollectionClass : ISamParameterArrayElementCollection, SamParameterArrayElementCollection {
@@ -443,7 +443,7 @@ namespace SAMDIAXLib {
         public virtual extern bool Remove();
     }
 
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("4A9E7D8D-B9FF-4D44-9C0A-E16CD047C3C8")]
     [ComImport()]
@@ -455,7 +455,7 @@ namespace SAMDIAXLib {
     }
 
     [Guid("82BE0AF1-BD7D-48B4-9345-65F21F1EA1C2")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class SamParameterCollectionClass : ISamParameterCollection, SamParameterCollection {
@@ -510,7 +510,7 @@ namespace SAMDIAXLib {
         public virtual extern void DestroyDialog();
     }
 
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     [Guid("7DBE0C83-E4F5-4793-8191-5A7654CC757E")]
@@ -548,7 +548,7 @@ namespace SAMDIAXLib {
     [ComImport()]
     [Guid("26DD4DF4-48BA-46F3-BE0F-1DBEA1937165")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SamParameterSetCollectionClass : ISamParameterSetCollection, SamParameterSetCollection {
         
         /// <summary>

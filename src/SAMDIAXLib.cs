@@ -5,13 +5,13 @@ namespace SAMDIAXLib {
     /// <summary>
     /// Runtime-callable wrapper for the block sequencer coclass. The GUID is the CLSID that "new"
     /// uses to create the COM object, so it must match the registered component exactly or creation
-    /// fails with a class-not-registered error. TypeLibType 2 marks the class as creatable, and
-    /// ClassInterface 0 (None) stops the runtime from generating an extra class interface, so
+    /// fails with a class-not-registered error. TypeLibTypeFlags.FCanCreate marks the class as creatable,
+    /// and ClassInterfaceType.None stops the runtime from generating an extra class interface, so
     /// callers reach the object only through the listed interfaces.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("F249AC83-8900-4D52-AA26-A521EEFB6B73")]
     public class SamBlockSequencerClass : ISamBlockSequencer, SamBlockSequencer {
         
@@ -50,14 +50,14 @@ namespace SAMDIAXLib {
     }
     
     /// <summary>
-    /// Dispatch-only interface (InterfaceType 2 is IDispatch and TypeLibType 4096 is dispatchable),
-    /// so every call goes through IDispatch by DispId. Reordering members here is harmless, but
-    /// changing a DispId breaks binding. The GUID is the interface IID the object is queried for,
-    /// so it must match the type library.
+    /// Dispatch-only interface (ComInterfaceType.InterfaceIsIDispatch and
+    /// TypeLibTypeFlags.FDispatchable), so every call goes through IDispatch by DispId. Reordering
+    /// members here is harmless, but changing a DispId breaks binding. The GUID is the interface IID
+    /// the object is queried for, so it must match the type library.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("1DD2EB13-E92B-41FF-91EE-80D553D96756")]
     public interface ISamBlockSequencer {
         
@@ -95,12 +95,12 @@ namespace SAMDIAXLib {
     
     /// <summary>
     /// Runtime-callable wrapper for the configuration coclass. The GUID is its CLSID, and
-    /// TypeLibType 2 lets it be created with "new". It exposes ISamConfiguration only through
-    /// explicit interface members because no class interface is generated.
+    /// TypeLibTypeFlags.FCanCreate lets it be created with "new". It exposes ISamConfiguration only
+    /// through explicit interface members because no class interface is generated.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("B4D433AC-1839-4722-95FA-104254BC09AC")]
     public class SamConfigurationClass : ISamConfiguration, SamConfiguration {
         
@@ -147,8 +147,8 @@ namespace SAMDIAXLib {
     /// not declared here, so new members must not reuse 6 to 11.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("B452E165-78B8-49CD-A41A-3DA61F3E7AE6")]
     public interface ISamConfiguration {
         
@@ -182,8 +182,8 @@ namespace SAMDIAXLib {
     /// (FirmwareDownload is 15 here and 6 there), so never copy DispIds between these interfaces.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("5D4B306E-5EE6-4CB8-8331-867F92D7A4AC")]
     public interface ISamConfigurationCollection {
         
@@ -257,8 +257,8 @@ namespace SAMDIAXLib {
     /// by this declaration.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("4B3656E6-1848-4D55-B5FD-CC08DED88BAC")]
     public interface ISamConfigurationParameterCollection {
         
@@ -274,8 +274,8 @@ namespace SAMDIAXLib {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("85C1BDCE-F2EC-4F64-ACD2-F08EE6DB6BBF")]
     public interface ISamFile {
         
@@ -293,8 +293,8 @@ namespace SAMDIAXLib {
     /// which shows again that declaration order has no effect on binding.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("2EF78B69-2104-44F5-A39F-C27A86088396")]
     public interface ISamFileCollection {
         
@@ -326,8 +326,8 @@ namespace SAMDIAXLib {
     /// int, all passed back as they are under PreserveSig.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("43FF550D-34A4-4034-A002-BD91B9EBAA93")]
     public interface ISamFileTransmission {
         
@@ -394,8 +394,8 @@ namespace SAMDIAXLib {
     /// AppendToConfiguration reports success.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("A20264DE-6532-4ECB-A806-BB3A752D0EDB")]
     public interface ISamHardwareDetection {
         
@@ -413,8 +413,8 @@ namespace SAMDIAXLib {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("6E68522A-9945-4ADE-B6C2-0D64B6A45F36")]
     public interface ISamParameter {
         
@@ -424,8 +424,8 @@ namespace SAMDIAXLib {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("530E40AE-B9AD-4155-B076-4850BE7FF68B")]
     public interface ISamParameterArrayElement {
         
@@ -439,8 +439,8 @@ namespace SAMDIAXLib {
     /// lNumber is how many elements to create. Insert puts them before lInsertBeforeIndex.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("7918B996-F630-4362-B7E7-92DCDC6A135F")]
     public interface ISamParameterArrayElementCollection {
         
@@ -470,8 +470,8 @@ namespace SAMDIAXLib {
     /// so DispIds are not sequential with declaration order.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("46686351-81CC-40A2-8D92-45FE6A7EBD5D")]
     public interface ISamParameterCollection {
         
@@ -518,8 +518,8 @@ namespace SAMDIAXLib {
     /// (Load is 17 here and 16 there). Keep each interface's own numbers.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("DD4DE7B6-7540-47A9-829E-FFDFEDD52319")]
     public interface ISamParameterSet {
         
@@ -552,8 +552,8 @@ namespace SAMDIAXLib {
     /// Exposes only indexed access to parameter sets, through DispId 7.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("C2CC3497-FB7B-4E38-8104-15D3E2763F81")]
     public interface ISamParameterSetCollection {
         
@@ -584,8 +584,8 @@ namespace SAMDIAXLib {
     /// with the same DispIds, so the class and this interface bind the same members.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("0EC6E6A0-5159-4A2E-A0EC-E90EE00044A1")]
     public interface _DSamDiaX {
         
@@ -693,8 +693,8 @@ namespace SAMDIAXLib {
     /// Source interface that the ComSourceInterfaces string of SamDiaXClass names. No event is known.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("E0977791-4619-474E-A4BC-D65CBC05A87E")]
     public interface _DSamDiaXEvents {
     }
@@ -706,8 +706,8 @@ namespace SAMDIAXLib {
     /// A configuration parameter as handed out by get_ItemAt. No member of it is called.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("A1EBA0A2-CCC7-448D-AB2A-D67CE3771C32")]
     public interface SamConfigurationParameter {
     }
