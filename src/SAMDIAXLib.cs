@@ -95,8 +95,8 @@ namespace SAMDIAXLib {
     
     /// <summary>
     /// Runtime-callable wrapper for the configuration coclass. The GUID is its CLSID, and
-    /// TypeLibTypeFlags.FCanCreate lets it be created with "new". It exposes ISamConfiguration only
-    /// through explicit interface members because no class interface is generated.
+    /// TypeLibTypeFlags.FCanCreate lets it be created with "new". It exposes the members of
+    /// ISamConfiguration as its own public methods, and no class interface is generated.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
