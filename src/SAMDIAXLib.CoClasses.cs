@@ -200,13 +200,13 @@ namespace SAMDIAXLib {
         public virtual extern string get_DeviceName(int lDevice);
         
         /// <summary>
-        /// p1 is the new value for the device at index lDevice. In the COM property-put convention
+        /// lpszDeviceName is the new name for the device at index lDevice. In the COM property-put convention
         /// the value comes after the index, so the argument order must stay as it is.
         /// </summary>
         [DispId(44)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [SpecialName()]
-        public virtual extern void set_DeviceName(int lDevice, [MarshalAs(UnmanagedType.BStr)] string p1);
+        public virtual extern void set_DeviceName(int lDevice, [MarshalAs(UnmanagedType.BStr)] string lpszDeviceName);
         
         [DispId(45)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

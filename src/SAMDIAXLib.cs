@@ -662,7 +662,7 @@ namespace SAMDIAXLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(44)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        void set_DeviceName(int lDevice, [MarshalAs(UnmanagedType.BStr)] string p1);
+        void set_DeviceName(int lDevice, [MarshalAs(UnmanagedType.BStr)] string lpszDeviceName);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(45)]
