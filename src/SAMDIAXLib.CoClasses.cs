@@ -200,8 +200,8 @@ namespace SAMDIAXLib {
         public virtual extern string get_DeviceName(int lDevice);
         
         /// <summary>
-        /// lpszDeviceName is the new name for the device at index lDevice. In the COM property-put convention
-        /// the value comes after the index, so the argument order must stay as it is.
+        /// lpszDeviceName is the new name for the device at index lDevice. In the COM property-put
+        /// convention the value comes after the index, so the argument order must stay as it is.
         /// </summary>
         [DispId(44)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

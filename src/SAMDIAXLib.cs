@@ -5,9 +5,9 @@ namespace SAMDIAXLib {
     /// <summary>
     /// Runtime-callable wrapper for the block sequencer coclass. The GUID is the CLSID that "new"
     /// uses to create the COM object, so it must match the registered component exactly or creation
-    /// fails with a class-not-registered error. TypeLibTypeFlags.FCanCreate marks the class as creatable,
-    /// and ClassInterfaceType.None stops the runtime from generating an extra class interface, so
-    /// callers reach the object only through the listed interfaces.
+    /// fails with a class-not-registered error. TypeLibTypeFlags.FCanCreate marks the class as
+    /// creatable, and ClassInterfaceType.None stops the runtime from generating an extra class
+    /// interface, so callers reach the object only through the listed interfaces.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
